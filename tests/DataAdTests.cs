@@ -8,6 +8,7 @@ public class DataAdTests
     public void LoadAndCheckRandom()
     {
         DataAd ad = DataAd.Instance;
+        Assert.Same(ad, DataAd.Instance);
         Application.bundleIdentifier = "com.example.two";
         Application.platform = RuntimePlatform.Android;
         Environment.SetEnvironmentVariable("WEB_ROOT", "missing");
