@@ -12,19 +12,19 @@ public class DataAd : MonoBehaviour
     public int rando = 0;
     [HideInInspector]
     public string fulAd;
-    static DataAd instan;
+    static DataAd instance;
     public static DataAd Instance
     {
         get
         {
             // Created on first access and kept across scene loads.
-            if (instan == null)
+            if (instance == null)
             {
                 GameObject gm = new GameObject();
-                instan = gm.AddComponent<DataAd>();
+                instance = gm.AddComponent<DataAd>();
                 DontDestroyOnLoad(gm);
             }
-            return instan;
+            return instance;
         }
     }
     /// <summary>
